@@ -713,8 +713,13 @@ namespace Erp.UI.Proc.ShipConfirm
 		///	The main entry point for the application.
 		/// </summary>
 		[STAThread]
-		public static void Main()
+		public static void Main(string[] args)
 		{
+			ShipConfirmForm form = new ShipConfirmForm(new Transaction(null));
+			// Started with a pack list, ship type list and date shift, as the calling screen opens it.
+			if (args.Length == 3)
+				form.LaunchFormOpts = new LaunchFormOptions { ValueIn = new Hashtable { { "PackIDList", args[0] }, { "ShipTypeList", args[1] }, { "DateShift", args[2] } } };
+			Application.Run(form);
 		}
       
         /// <summary>
