@@ -133,7 +133,7 @@ namespace Ice.Lib.Framework
         public Dictionary<string, EpiDataView> EpiDataViews { get; } = new Dictionary<string, EpiDataView>();
 
         /// <summary>The host's task agent, which Submit hands the process to.</summary>
-        public string AgentID { get; set; } = "TaskAgent";
+        public string AgentID { get; } = "TaskAgent";
 
         // The process task that GetParamTaskDef was given, for the adapter to read.
         public string ProcessCompany { get; private set; }

@@ -13,6 +13,8 @@ namespace Infragistics.Win.UltraWinStatusBar
 
     public class UltraStatusPanel : ToolStripStatusLabel
     {
+        private PanelStyle style;
+
         public string Key { get; set; }
 
         public PanelSizingMode SizingMode
@@ -34,8 +36,6 @@ namespace Infragistics.Win.UltraWinStatusBar
                     Text = DateTime.Now.ToShortTimeString();
             }
         }
-
-        private PanelStyle style;
     }
 
     public class UltraStatusBar : StatusStrip, ISupportInitialize
