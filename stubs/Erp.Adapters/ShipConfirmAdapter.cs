@@ -122,7 +122,6 @@ namespace Erp.Adapters
 
         public bool GetNewParameters()
         {
-            ProcData.ShipConfirmParam.Clear();
             ProcData.ShipConfirmParam.Rows.Add("", "", "0");
             return true;
         }
