@@ -114,13 +114,7 @@ namespace Erp.UI.Proc.ShipConfirm
         /// <returns>Boolean to indicate if the Dataset is populated with data or not</returns>
         protected override bool adapterGetNewParameters()
         {
-            bool rtnVal = true;
-
-
-            rtnVal = adapter.GetNewParameters();
-
-
-            return rtnVal;
+            return adapter.GetNewParameters();
         }
 
         /// <summary>
@@ -168,8 +162,7 @@ namespace Erp.UI.Proc.ShipConfirm
         /// </summary>
         protected override bool adapterGetDefaults()
         {
-            bool isUserHasDefaults = false;
-            isUserHasDefaults = adapter.GetDefaults();
+            bool isUserHasDefaults = adapter.GetDefaults();
 
             // Notify only when rows exist, so Row refers to a real row.
             if (ReportParmsView.dataView.Count > 0)
